@@ -33,11 +33,11 @@ public class logo : MonoBehaviour
 			for (i = 0; i < Input.touchCount; i++)
 			{
 				Touch touch = Input.GetTouch(i);
-				// Only a touch's first frame counts; two fingers landing together open the page
-				// twice.
+				// Only a touch's first frame counts, and the page opens once a frame.
 				if (touch.phase == TouchPhase.Began && ((UnityEngine.GUIElement)((Component)this).guiTexture).HitTest((Vector3)touch.position))
 				{
 					Application.OpenURL("http://studio.example/");
+					break;
 				}
 			}
 		}
