@@ -22,11 +22,11 @@ public class logo : MonoBehaviour
 		flag = true;
 		if (logo.ShowGUI == flag)
 		{
-			((UnityEngine.GUIElement)((Component)this).guiTexture).enabled = true;
+			guiTexture.enabled = true;
 		}
 		else
 		{
-			((UnityEngine.GUIElement)((Component)this).guiTexture).enabled = false;
+			guiTexture.enabled = false;
 		}
 		if (logo.ShowGUI == flag && Input.touchCount > 0)
 		{
@@ -34,7 +34,7 @@ public class logo : MonoBehaviour
 			{
 				Touch touch = Input.GetTouch(i);
 				// Only a touch's first frame counts, and the page opens once a frame.
-				if (touch.phase == TouchPhase.Began && ((UnityEngine.GUIElement)((Component)this).guiTexture).HitTest((Vector3)touch.position))
+				if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 				{
 					Application.OpenURL("http://studio.example/");
 					break;
