@@ -33,7 +33,8 @@ public class logo : MonoBehaviour
 			for (i = 0; i < Input.touchCount; i++)
 			{
 				Touch touch = Input.GetTouch(i);
-				// Only a touch's first frame counts, and the page opens once a frame.
+				// Only a touch's first frame counts; two fingers landing together open the page
+				// once.
 				if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 				{
 					Application.OpenURL("http://studio.example/");
